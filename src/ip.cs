@@ -1,0 +1,13 @@
+using Domain.Financeiro;
+
+namespace MobileDataTransfer
+{
+	/// <summary>
+	/// Names of the properties that the business objects signal.
+	/// </summary>
+	public static class ip
+	{
+		public const string Sigla = nameof(UnidadeDaFederacaoBO.Sigla);
+		public const string Nome = nameof(UnidadeDaFederacaoBO.Nome);
+	}
+}
