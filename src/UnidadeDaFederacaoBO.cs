@@ -5,7 +5,7 @@ using Infra;
 
 using MobileDataTransfer;
 
-#endregion;
+#endregion
  
 namespace Domain.Financeiro
 {
@@ -24,7 +24,7 @@ namespace Domain.Financeiro
 		{
 			get
 			{
-				return this. sigla;
+				return this.sigla;
 			}
 			set
 			{
@@ -47,7 +47,7 @@ namespace Domain.Financeiro
 		{
 			get
 			{
-				return this. nome;
+				return this.nome;
 			}
 			set
 			{
