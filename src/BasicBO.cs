@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Infra
 {
 	/// <summary>
-	/// Base of the business objects; signals each property change through PropertyChanged.
+	/// Base of the business objects; signals property changes.
 	/// </summary>
 	public class BasicBO : INotifyPropertyChanged
 	{

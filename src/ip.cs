@@ -3,7 +3,7 @@ using Domain.Financeiro;
 namespace MobileDataTransfer
 {
 	/// <summary>
-	/// Names of the properties that the business objects signal.
+	/// Names of the properties that are signalled.
 	/// </summary>
 	public static class ip
 	{
