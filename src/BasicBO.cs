@@ -9,7 +9,7 @@ namespace Infra
 	{
 		public event PropertyChangedEventHandler PropertyChanged;
 
-		protected void kl(string propertyName)
+		protected void OnPropertyChanged(string propertyName)
 		{
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 		}

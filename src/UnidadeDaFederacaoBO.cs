@@ -34,7 +34,7 @@ namespace Domain.Financeiro
 					return;
 				}
 				sigla = value;
-				this.kl(ip.Sigla);
+				this.OnPropertyChanged(ip.Sigla);
 			}
 		}
 		#endregion
@@ -56,7 +56,7 @@ namespace Domain.Financeiro
 					return;
 				}
 				nome = value;
-				this.kl(ip.Nome);
+				this.OnPropertyChanged(ip.Nome);
 			}
 		}
 		#endregion
