@@ -34,7 +34,7 @@ namespace Domain.Financeiro
 					return;
 				}
 				sigla = value;
-				this.OnPropertyChanged(ip.Sigla);
+				this.OnPropertyChanged(PropertyNames.Sigla);
 			}
 		}
 		#endregion
@@ -56,7 +56,7 @@ namespace Domain.Financeiro
 					return;
 				}
 				nome = value;
-				this.OnPropertyChanged(ip.Nome);
+				this.OnPropertyChanged(PropertyNames.Nome);
 			}
 		}
 		#endregion

@@ -5,7 +5,7 @@ namespace MobileDataTransfer
 	/// <summary>
 	/// Names of the properties that are signalled.
 	/// </summary>
-	public static class ip
+	public static class PropertyNames
 	{
 		public const string Sigla = nameof(UnidadeDaFederacaoBO.Sigla);
 		public const string Nome = nameof(UnidadeDaFederacaoBO.Nome);
